@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+namespace YggdrasilNative
+{
+    public class YggdrasilBridge : IDisposable
+    {
+        private unsafe IProcessor* m_processor;
+        private ManagedGroup[] m_mngd_group_list;
+        private ManagedError[] m_mngd_errors;
+
+        public void CycleFilter(uint groupIndex, uint stageIndex, uint metricIndex)
+        {
+
+        }
+
+        public ManagedGroup[] GroupList
+        {
+            get
+            {
+                return m_mngd_group_list;
+            }
+        }
+
+        public ManagedError[] ErrorList
+        {
+            get
+            {
+                return m_mngd_errors;
+            }
+        }
+
+        unsafe void ReleaseHandles()
+        {
+            CRTWrapper.delete(m_processor, 8ul);
+            // Clearing the pointer means a repeated Dispose passes null to the delete rather than
+            // the already freed address.
+            m_processor = null;
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        {
+            // The native engine is freed only on an explicit Dispose; a call with false frees
+            // nothing.
+            if (disposing)
+            {
+                ReleaseHandles();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
