@@ -1,0 +1,6 @@
+namespace YggdrasilNative
+{
+    public class ManagedError
+    {
+    }
+}
