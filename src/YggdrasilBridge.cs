@@ -8,6 +8,13 @@ namespace YggdrasilNative
         private ManagedGroup[] m_mngd_group_list;
         private ManagedError[] m_mngd_errors;
 
+        public unsafe YggdrasilBridge()
+        {
+            m_processor = (IProcessor*)CRTWrapper.@new(8ul);
+            m_mngd_group_list = new ManagedGroup[0];
+            m_mngd_errors = new ManagedError[0];
+        }
+
         public void CycleFilter(uint groupIndex, uint stageIndex, uint metricIndex)
         {
 
