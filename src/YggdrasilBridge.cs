@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 namespace YggdrasilNative
 {
     public class YggdrasilBridge : IDisposable
@@ -44,7 +43,7 @@ namespace YggdrasilNative
             m_processor = null;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)]bool disposing)
+        protected virtual void Dispose(bool disposing)
         {
             // The native engine is freed only on an explicit Dispose; a call with false frees
             // nothing.
